@@ -1,0 +1,566 @@
+using DevExpress.XtraEditors;
+using Torvoza.Controls;
+
+namespace Torvoza.Plugin
+{
+    partial class UserVIPForm : FormBillEx
+    {
+        private void InitializeComponentPart3()
+        {
+            this.txtBirthMonth.StyleController = this.layoutControl1;
+            this.txtBirthMonth.TabIndex = 29;
+            this.txtBirthMonth.EditValueChanged += new System.EventHandler(this.txtBirthYear_EditValueChanged);
+            this.layoutControlItem29.AppearanceItemCaption.Options.UseTextOptions = true;
+            this.layoutControlItem29.AppearanceItemCaption.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.layoutControlItem29.Control = this.cboConstellation;
+            this.layoutControlItem29.CustomizationFormText = "星座";
+            this.layoutControlItem29.Location = new System.Drawing.Point(457, 52);
+            this.layoutControlItem29.Name = "layoutControlItem29";
+            this.layoutControlItem29.Padding = new DevExpress.XtraLayout.Utils.Padding(2, 2, 2, 2);
+            this.layoutControlItem29.Size = new System.Drawing.Size(150, 26);
+            this.layoutControlItem29.Text = "星座";
+            this.layoutControlItem29.TextLocation = DevExpress.Utils.Locations.Left;
+            this.layoutControlItem29.TextSize = new System.Drawing.Size(72, 14);
+            this.cboConstellation.EnterMoveNextControl = true;
+            this.cboConstellation.Location = new System.Drawing.Point(553, 235);
+            this.cboConstellation.Name = "cboConstellation";
+            this.cboConstellation.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] { new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo) });
+            this.cboConstellation.Properties.Items.AddRange(new object[] {
+            "白羊座",
+            "金牛座",
+            "双子座",
+            "巨蟹座",
+            "狮子座",
+            "处女座",
+            "天秤座",
+            "天蝎座",
+            "射手座",
+            "摩羯座",
+            "水瓶座",
+            "双鱼座"});
+            this.cboConstellation.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.DisableTextEditor;
+            this.cboConstellation.Size = new System.Drawing.Size(68, 21);
+            this.cboConstellation.StyleController = this.layoutControl1;
+            this.cboConstellation.TabIndex = 32;
+            this.layoutControlItem31.AppearanceItemCaption.Options.UseTextOptions = true;
+            this.layoutControlItem31.AppearanceItemCaption.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.layoutControlItem31.Control = this.txtWork;
+            this.layoutControlItem31.CustomizationFormText = "职业";
+            this.layoutControlItem31.Location = new System.Drawing.Point(0, 78);
+            this.layoutControlItem31.Name = "layoutControlItem31";
+            this.layoutControlItem31.Padding = new DevExpress.XtraLayout.Utils.Padding(2, 2, 2, 2);
+            this.layoutControlItem31.Size = new System.Drawing.Size(264, 26);
+            this.layoutControlItem31.Text = "职业";
+            this.layoutControlItem31.TextLocation = DevExpress.Utils.Locations.Left;
+            this.layoutControlItem31.TextSize = new System.Drawing.Size(72, 14);
+            this.txtWork.EnterMoveNextControl = true;
+            this.txtWork.Location = new System.Drawing.Point(96, 261);
+            this.txtWork.Name = "txtWork";
+            this.txtWork.Size = new System.Drawing.Size(182, 21);
+            this.txtWork.StyleController = this.layoutControl1;
+            this.txtWork.TabIndex = 34;
+            this.layoutControlItem32.AppearanceItemCaption.Options.UseTextOptions = true;
+            this.layoutControlItem32.AppearanceItemCaption.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.layoutControlItem32.Control = this.comSex;
+            this.layoutControlItem32.CustomizationFormText = "性别";
+            this.layoutControlItem32.Location = new System.Drawing.Point(264, 78);
+            this.layoutControlItem32.Name = "layoutControlItem32";
+            this.layoutControlItem32.Padding = new DevExpress.XtraLayout.Utils.Padding(2, 2, 2, 2);
+            this.layoutControlItem32.Size = new System.Drawing.Size(193, 26);
+            this.layoutControlItem32.Text = "性别";
+            this.layoutControlItem32.TextLocation = DevExpress.Utils.Locations.Left;
+            this.layoutControlItem32.TextSize = new System.Drawing.Size(72, 14);
+            this.comSex.EnterMoveNextControl = true;
+            this.comSex.Location = new System.Drawing.Point(360, 261);
+            this.comSex.Name = "comSex";
+            this.comSex.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] { new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo) });
+            this.comSex.Properties.Items.AddRange(new object[] {
+            "男",
+            "女"});
+            this.comSex.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.DisableTextEditor;
+            this.comSex.Size = new System.Drawing.Size(111, 21);
+            this.comSex.StyleController = this.layoutControl1;
+            this.comSex.TabIndex = 35;
+            this.layoutControlItem33.AppearanceItemCaption.Options.UseTextOptions = true;
+            this.layoutControlItem33.AppearanceItemCaption.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.layoutControlItem33.Control = this.txtTel;
+            this.layoutControlItem33.CustomizationFormText = "电话";
+            this.layoutControlItem33.Location = new System.Drawing.Point(457, 78);
+            this.layoutControlItem33.Name = "layoutControlItem33";
+            this.layoutControlItem33.Padding = new DevExpress.XtraLayout.Utils.Padding(2, 2, 2, 2);
+            this.layoutControlItem33.Size = new System.Drawing.Size(150, 26);
+            this.layoutControlItem33.Text = "电话";
+            this.layoutControlItem33.TextLocation = DevExpress.Utils.Locations.Left;
+            this.layoutControlItem33.TextSize = new System.Drawing.Size(72, 14);
+            this.txtTel.EnterMoveNextControl = true;
+            this.txtTel.Location = new System.Drawing.Point(553, 261);
+            this.txtTel.Name = "txtTel";
+            this.txtTel.Size = new System.Drawing.Size(68, 21);
+            this.txtTel.StyleController = this.layoutControl1;
+            this.txtTel.TabIndex = 36;
+            this.txtTel.Validated += new System.EventHandler(this.ConvertSBCCaseToDBCCase);
+            this.layoutControlItem34.AppearanceItemCaption.Options.UseTextOptions = true;
+            this.layoutControlItem34.AppearanceItemCaption.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.layoutControlItem34.Control = this.txtMobileTel;
+            this.layoutControlItem34.CustomizationFormText = "移动电话1";
+            this.layoutControlItem34.Location = new System.Drawing.Point(0, 104);
+            this.layoutControlItem34.Name = "layoutControlItem34";
+            this.layoutControlItem34.Padding = new DevExpress.XtraLayout.Utils.Padding(2, 2, 2, 2);
+            this.layoutControlItem34.Size = new System.Drawing.Size(263, 26);
+            this.layoutControlItem34.Text = "移动电话";
+            this.layoutControlItem34.TextLocation = DevExpress.Utils.Locations.Left;
+            this.layoutControlItem34.TextSize = new System.Drawing.Size(72, 14);
+            this.txtMobileTel.EnterMoveNextControl = true;
+            this.txtMobileTel.Location = new System.Drawing.Point(96, 287);
+            this.txtMobileTel.Name = "txtMobileTel";
+            this.txtMobileTel.Size = new System.Drawing.Size(181, 21);
+            this.txtMobileTel.StyleController = this.layoutControl1;
+            this.txtMobileTel.TabIndex = 37;
+            this.txtMobileTel.InvalidValue += new DevExpress.XtraEditors.Controls.InvalidValueExceptionEventHandler(this.txtMobileTel_InvalidValue);
+            this.txtMobileTel.EditValueChanged += new System.EventHandler(this.txtMobileTel_EditValueChanged);
+            this.txtMobileTel.Validated += new System.EventHandler(this.ConvertSBCCaseToDBCCase);
+            this.layoutControlItem35.AppearanceItemCaption.Options.UseTextOptions = true;
+            this.layoutControlItem35.AppearanceItemCaption.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.layoutControlItem35.Control = this.txtMobileTel3;
+            this.layoutControlItem35.CustomizationFormText = "移动电话2";
+            this.layoutControlItem35.Location = new System.Drawing.Point(263, 104);
+            this.layoutControlItem35.Name = "layoutControlItem35";
+            this.layoutControlItem35.Padding = new DevExpress.XtraLayout.Utils.Padding(2, 2, 2, 2);
+            this.layoutControlItem35.Size = new System.Drawing.Size(194, 26);
+            this.layoutControlItem35.Text = "移动电话2";
+            this.layoutControlItem35.TextLocation = DevExpress.Utils.Locations.Left;
+            this.layoutControlItem35.TextSize = new System.Drawing.Size(72, 14);
+            this.txtMobileTel3.EnterMoveNextControl = true;
+            this.txtMobileTel3.Location = new System.Drawing.Point(359, 287);
+            this.txtMobileTel3.Name = "txtMobileTel3";
+            this.txtMobileTel3.Size = new System.Drawing.Size(112, 21);
+            this.txtMobileTel3.StyleController = this.layoutControl1;
+            this.txtMobileTel3.TabIndex = 38;
+            this.txtMobileTel3.InvalidValue += new DevExpress.XtraEditors.Controls.InvalidValueExceptionEventHandler(this.txtMobileTel_InvalidValue);
+            this.txtMobileTel3.Validated += new System.EventHandler(this.ConvertSBCCaseToDBCCase);
+            this.layoutControlItem37.AppearanceItemCaption.Options.UseTextOptions = true;
+            this.layoutControlItem37.AppearanceItemCaption.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.layoutControlItem37.Control = this.txtProvince;
+            this.layoutControlItem37.CustomizationFormText = "省";
+            this.layoutControlItem37.Location = new System.Drawing.Point(457, 104);
+            this.layoutControlItem37.Name = "layoutControlItem37";
+            this.layoutControlItem37.Padding = new DevExpress.XtraLayout.Utils.Padding(2, 2, 2, 2);
+            this.layoutControlItem37.Size = new System.Drawing.Size(150, 26);
+            this.layoutControlItem37.Text = "省";
+            this.layoutControlItem37.TextLocation = DevExpress.Utils.Locations.Left;
+            this.layoutControlItem37.TextSize = new System.Drawing.Size(72, 14);
+            this.txtProvince.EnterMoveNextControl = true;
+            this.txtProvince.Location = new System.Drawing.Point(553, 287);
+            this.txtProvince.Name = "txtProvince";
+            this.txtProvince.Size = new System.Drawing.Size(68, 21);
+            this.txtProvince.StyleController = this.layoutControl1;
+            this.txtProvince.TabIndex = 40;
+            this.txtProvince.Validated += new System.EventHandler(this.ConvertSBCCaseToDBCCase);
+            this.layoutControlItem40.AppearanceItemCaption.Options.UseTextOptions = true;
+            this.layoutControlItem40.AppearanceItemCaption.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.layoutControlItem40.Control = this.txtAddress;
+            this.layoutControlItem40.CustomizationFormText = "地址";
+            this.layoutControlItem40.Location = new System.Drawing.Point(263, 130);
+            this.layoutControlItem40.Name = "layoutControlItem40";
+            this.layoutControlItem40.Padding = new DevExpress.XtraLayout.Utils.Padding(2, 2, 2, 2);
+            this.layoutControlItem40.Size = new System.Drawing.Size(194, 26);
+            this.layoutControlItem40.Text = "地址";
+            this.layoutControlItem40.TextLocation = DevExpress.Utils.Locations.Left;
+            this.layoutControlItem40.TextSize = new System.Drawing.Size(72, 14);
+            this.txtAddress.EnterMoveNextControl = true;
+            this.txtAddress.Location = new System.Drawing.Point(359, 313);
+            this.txtAddress.Name = "txtAddress";
+            this.txtAddress.Size = new System.Drawing.Size(112, 21);
+            this.txtAddress.StyleController = this.layoutControl1;
+            this.txtAddress.TabIndex = 43;
+            this.layoutControlItem41.AppearanceItemCaption.Options.UseTextOptions = true;
+            this.layoutControlItem41.AppearanceItemCaption.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.layoutControlItem41.Control = this.txtPostalCode;
+            this.layoutControlItem41.CustomizationFormText = "邮政编码";
+            this.layoutControlItem41.Location = new System.Drawing.Point(457, 130);
+            this.layoutControlItem41.Name = "layoutControlItem41";
+            this.layoutControlItem41.Padding = new DevExpress.XtraLayout.Utils.Padding(2, 2, 2, 2);
+            this.layoutControlItem41.Size = new System.Drawing.Size(150, 26);
+            this.layoutControlItem41.Text = "邮政编码";
+            this.layoutControlItem41.TextLocation = DevExpress.Utils.Locations.Left;
+            this.layoutControlItem41.TextSize = new System.Drawing.Size(72, 14);
+            this.txtPostalCode.EnterMoveNextControl = true;
+            this.txtPostalCode.Location = new System.Drawing.Point(553, 313);
+            this.txtPostalCode.Name = "txtPostalCode";
+            this.txtPostalCode.Size = new System.Drawing.Size(68, 21);
+            this.txtPostalCode.StyleController = this.layoutControl1;
+            this.txtPostalCode.TabIndex = 44;
+            this.txtPostalCode.Validated += new System.EventHandler(this.ConvertSBCCaseToDBCCase);
+            this.layoutControlItem43.AppearanceItemCaption.Options.UseTextOptions = true;
+            this.layoutControlItem43.AppearanceItemCaption.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.layoutControlItem43.Control = this.txtQQ;
+            this.layoutControlItem43.CustomizationFormText = "QQ";
+            this.layoutControlItem43.Location = new System.Drawing.Point(0, 156);
+            this.layoutControlItem43.Name = "layoutControlItem43";
+            this.layoutControlItem43.Padding = new DevExpress.XtraLayout.Utils.Padding(2, 2, 2, 2);
+            this.layoutControlItem43.Size = new System.Drawing.Size(263, 26);
+            this.layoutControlItem43.Text = "QQ";
+            this.layoutControlItem43.TextLocation = DevExpress.Utils.Locations.Left;
+            this.layoutControlItem43.TextSize = new System.Drawing.Size(72, 14);
+            this.txtQQ.EnterMoveNextControl = true;
+            this.txtQQ.Location = new System.Drawing.Point(96, 339);
+            this.txtQQ.Name = "txtQQ";
+            this.txtQQ.Size = new System.Drawing.Size(181, 21);
+            this.txtQQ.StyleController = this.layoutControl1;
+            this.txtQQ.TabIndex = 46;
+            this.layoutControlItem44.AppearanceItemCaption.Options.UseTextOptions = true;
+            this.layoutControlItem44.AppearanceItemCaption.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.layoutControlItem44.Control = this.txtWeibo;
+            this.layoutControlItem44.CustomizationFormText = "微博";
+            this.layoutControlItem44.Location = new System.Drawing.Point(263, 156);
+            this.layoutControlItem44.Name = "layoutControlItem44";
+            this.layoutControlItem44.Padding = new DevExpress.XtraLayout.Utils.Padding(2, 2, 2, 2);
+            this.layoutControlItem44.Size = new System.Drawing.Size(194, 26);
+            this.layoutControlItem44.Text = "微博";
+            this.layoutControlItem44.TextLocation = DevExpress.Utils.Locations.Left;
+            this.layoutControlItem44.TextSize = new System.Drawing.Size(72, 14);
+            this.txtWeibo.EnterMoveNextControl = true;
+            this.txtWeibo.Location = new System.Drawing.Point(359, 339);
+            this.txtWeibo.Name = "txtWeibo";
+            this.txtWeibo.Size = new System.Drawing.Size(112, 21);
+            this.txtWeibo.StyleController = this.layoutControl1;
+            this.txtWeibo.TabIndex = 47;
+            this.layoutControlItem45.AppearanceItemCaption.Options.UseTextOptions = true;
+            this.layoutControlItem45.AppearanceItemCaption.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.layoutControlItem45.Control = this.txtMsn;
+            this.layoutControlItem45.CustomizationFormText = "MSN";
+            this.layoutControlItem45.Location = new System.Drawing.Point(457, 156);
+            this.layoutControlItem45.Name = "layoutControlItem45";
+            this.layoutControlItem45.Padding = new DevExpress.XtraLayout.Utils.Padding(2, 2, 2, 2);
+            this.layoutControlItem45.Size = new System.Drawing.Size(150, 26);
+            this.layoutControlItem45.Text = "MSN";
+            this.layoutControlItem45.TextLocation = DevExpress.Utils.Locations.Left;
+            this.layoutControlItem45.TextSize = new System.Drawing.Size(72, 14);
+            this.txtMsn.EnterMoveNextControl = true;
+            this.txtMsn.Location = new System.Drawing.Point(553, 339);
+            this.txtMsn.Name = "txtMsn";
+            this.txtMsn.Size = new System.Drawing.Size(68, 21);
+            this.txtMsn.StyleController = this.layoutControl1;
+            this.txtMsn.TabIndex = 48;
+            this.layoutControlItem30.AppearanceItemCaption.Options.UseTextOptions = true;
+            this.layoutControlItem30.AppearanceItemCaption.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.layoutControlItem30.Control = this.comNationality;
+            this.layoutControlItem30.CustomizationFormText = "国籍";
+            this.layoutControlItem30.Location = new System.Drawing.Point(607, 52);
+            this.layoutControlItem30.Name = "layoutControlItem30";
+            this.layoutControlItem30.Padding = new DevExpress.XtraLayout.Utils.Padding(2, 2, 2, 2);
+            this.layoutControlItem30.Size = new System.Drawing.Size(143, 26);
+            this.layoutControlItem30.Text = "国籍";
+            this.layoutControlItem30.TextLocation = DevExpress.Utils.Locations.Left;
+            this.layoutControlItem30.TextSize = new System.Drawing.Size(72, 14);
+            this.comNationality.EnterMoveNextControl = true;
+            this.comNationality.Location = new System.Drawing.Point(703, 235);
+            this.comNationality.Name = "comNationality";
+            this.comNationality.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] { new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo) });
+            this.comNationality.Size = new System.Drawing.Size(61, 21);
+            this.comNationality.StyleController = this.layoutControl1;
+            this.comNationality.TabIndex = 33;
+            this.layoutControlItem36.AppearanceItemCaption.Options.UseTextOptions = true;
+            this.layoutControlItem36.AppearanceItemCaption.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.layoutControlItem36.Control = this.txtMoblieTel2;
+            this.layoutControlItem36.CustomizationFormText = "小灵通";
+            this.layoutControlItem36.Location = new System.Drawing.Point(607, 78);
+            this.layoutControlItem36.Name = "layoutControlItem36";
+            this.layoutControlItem36.Padding = new DevExpress.XtraLayout.Utils.Padding(2, 2, 2, 2);
+            this.layoutControlItem36.Size = new System.Drawing.Size(143, 26);
+            this.layoutControlItem36.Text = "小灵通";
+            this.layoutControlItem36.TextLocation = DevExpress.Utils.Locations.Left;
+            this.layoutControlItem36.TextSize = new System.Drawing.Size(72, 14);
+            this.txtMoblieTel2.EnterMoveNextControl = true;
+            this.txtMoblieTel2.Location = new System.Drawing.Point(703, 261);
+            this.txtMoblieTel2.Name = "txtMoblieTel2";
+            this.txtMoblieTel2.Size = new System.Drawing.Size(61, 21);
+            this.txtMoblieTel2.StyleController = this.layoutControl1;
+            this.txtMoblieTel2.TabIndex = 39;
+            this.txtMoblieTel2.Validated += new System.EventHandler(this.ConvertSBCCaseToDBCCase);
+            this.layoutControlItem38.AppearanceItemCaption.Options.UseTextOptions = true;
+            this.layoutControlItem38.AppearanceItemCaption.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.layoutControlItem38.Control = this.txtCity;
+            this.layoutControlItem38.CustomizationFormText = "市";
+            this.layoutControlItem38.Location = new System.Drawing.Point(607, 104);
+            this.layoutControlItem38.Name = "layoutControlItem38";
+            this.layoutControlItem38.Padding = new DevExpress.XtraLayout.Utils.Padding(2, 2, 2, 2);
+            this.layoutControlItem38.Size = new System.Drawing.Size(143, 26);
+            this.layoutControlItem38.Text = "市";
+            this.layoutControlItem38.TextLocation = DevExpress.Utils.Locations.Left;
+            this.layoutControlItem38.TextSize = new System.Drawing.Size(72, 14);
+            this.txtCity.EnterMoveNextControl = true;
+            this.txtCity.Location = new System.Drawing.Point(703, 287);
+            this.txtCity.Name = "txtCity";
+            this.txtCity.Size = new System.Drawing.Size(61, 21);
+            this.txtCity.StyleController = this.layoutControl1;
+            this.txtCity.TabIndex = 41;
+            this.txtCity.Validated += new System.EventHandler(this.ConvertSBCCaseToDBCCase);
+            this.layoutControlItem39.AppearanceItemCaption.Options.UseTextOptions = true;
+            this.layoutControlItem39.AppearanceItemCaption.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.layoutControlItem39.Control = this.txtDistrict;
+            this.layoutControlItem39.CustomizationFormText = "县(区)";
+            this.layoutControlItem39.Location = new System.Drawing.Point(0, 130);
+            this.layoutControlItem39.Name = "layoutControlItem39";
+            this.layoutControlItem39.Padding = new DevExpress.XtraLayout.Utils.Padding(2, 2, 2, 2);
+            this.layoutControlItem39.Size = new System.Drawing.Size(263, 26);
+            this.layoutControlItem39.Text = "县(区)";
+            this.layoutControlItem39.TextLocation = DevExpress.Utils.Locations.Left;
+            this.layoutControlItem39.TextSize = new System.Drawing.Size(72, 14);
+            this.txtDistrict.EnterMoveNextControl = true;
+            this.txtDistrict.Location = new System.Drawing.Point(96, 313);
+            this.txtDistrict.Name = "txtDistrict";
+            this.txtDistrict.Size = new System.Drawing.Size(181, 21);
+            this.txtDistrict.StyleController = this.layoutControl1;
+            this.txtDistrict.TabIndex = 42;
+            this.txtDistrict.Validated += new System.EventHandler(this.ConvertSBCCaseToDBCCase);
+            this.layoutControlItem42.AppearanceItemCaption.Options.UseTextOptions = true;
+            this.layoutControlItem42.AppearanceItemCaption.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.layoutControlItem42.Control = this.txtEmail;
+            this.layoutControlItem42.CustomizationFormText = "E-Email";
+            this.layoutControlItem42.Location = new System.Drawing.Point(607, 130);
+            this.layoutControlItem42.Name = "layoutControlItem42";
+            this.layoutControlItem42.Padding = new DevExpress.XtraLayout.Utils.Padding(2, 2, 2, 2);
+            this.layoutControlItem42.Size = new System.Drawing.Size(143, 26);
+            this.layoutControlItem42.Text = "E-Mail";
+            this.layoutControlItem42.TextLocation = DevExpress.Utils.Locations.Left;
+            this.layoutControlItem42.TextSize = new System.Drawing.Size(72, 14);
+            this.txtEmail.EnterMoveNextControl = true;
+            this.txtEmail.Location = new System.Drawing.Point(703, 313);
+            this.txtEmail.Name = "txtEmail";
+            this.txtEmail.Size = new System.Drawing.Size(61, 21);
+            this.txtEmail.StyleController = this.layoutControl1;
+            this.txtEmail.TabIndex = 45;
+            this.layoutControlItem46.AppearanceItemCaption.Options.UseTextOptions = true;
+            this.layoutControlItem46.AppearanceItemCaption.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.layoutControlItem46.Control = this.txtWangwang;
+            this.layoutControlItem46.CustomizationFormText = "旺旺";
+            this.layoutControlItem46.Location = new System.Drawing.Point(607, 156);
+            this.layoutControlItem46.Name = "layoutControlItem46";
+            this.layoutControlItem46.Padding = new DevExpress.XtraLayout.Utils.Padding(2, 2, 2, 2);
+            this.layoutControlItem46.Size = new System.Drawing.Size(143, 26);
+            this.layoutControlItem46.Text = "旺旺";
+            this.layoutControlItem46.TextLocation = DevExpress.Utils.Locations.Left;
+            this.layoutControlItem46.TextSize = new System.Drawing.Size(72, 14);
+            this.txtWangwang.EnterMoveNextControl = true;
+            this.txtWangwang.Location = new System.Drawing.Point(703, 339);
+            this.txtWangwang.Name = "txtWangwang";
+            this.txtWangwang.Size = new System.Drawing.Size(61, 21);
+            this.txtWangwang.StyleController = this.layoutControl1;
+            this.txtWangwang.TabIndex = 49;
+            this.layoutControlItem49.Control = this.chkIsExchange;
+            this.layoutControlItem49.CustomizationFormText = "layoutControlItem49";
+            this.layoutControlItem49.Location = new System.Drawing.Point(607, 182);
+            this.layoutControlItem49.Name = "layoutControlItem49";
+            this.layoutControlItem49.Padding = new DevExpress.XtraLayout.Utils.Padding(2, 2, 2, 2);
+            this.layoutControlItem49.Size = new System.Drawing.Size(143, 30);
+            this.layoutControlItem49.Text = "layoutControlItem49";
+            this.layoutControlItem49.TextLocation = DevExpress.Utils.Locations.Left;
+            this.layoutControlItem49.TextSize = new System.Drawing.Size(0, 0);
+            this.layoutControlItem49.TextToControlDistance = 0;
+            this.layoutControlItem49.TextVisible = false;
+            this.chkIsExchange.Location = new System.Drawing.Point(626, 365);
+            this.chkIsExchange.Name = "chkIsExchange";
+            this.chkIsExchange.Properties.Caption = "不可换购";
+            this.chkIsExchange.Size = new System.Drawing.Size(138, 19);
+            this.chkIsExchange.StyleController = this.layoutControl1;
+            this.chkIsExchange.TabIndex = 52;
+            this.emptySpaceItem7.CustomizationFormText = "emptySpaceItem7";
+            this.emptySpaceItem7.Location = new System.Drawing.Point(0, 212);
+            this.emptySpaceItem7.Name = "emptySpaceItem7";
+            this.emptySpaceItem7.Padding = new DevExpress.XtraLayout.Utils.Padding(2, 2, 2, 2);
+            this.emptySpaceItem7.Size = new System.Drawing.Size(750, 40);
+            this.emptySpaceItem7.Text = "emptySpaceItem7";
+            this.emptySpaceItem7.TextSize = new System.Drawing.Size(0, 0);
+            this.layoutControlItem6.AppearanceItemCaption.Options.UseTextOptions = true;
+            this.layoutControlItem6.AppearanceItemCaption.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.layoutControlItem6.Control = this.bteOrganizationID;
+            this.layoutControlItem6.CustomizationFormText = "组织编号";
+            this.layoutControlItem6.Location = new System.Drawing.Point(0, 182);
+            this.layoutControlItem6.Name = "layoutControlItem6";
+            this.layoutControlItem6.Padding = new DevExpress.XtraLayout.Utils.Padding(5, 5, 2, 2);
+            this.layoutControlItem6.Size = new System.Drawing.Size(263, 30);
+            this.layoutControlItem6.Text = "组织编号";
+            this.layoutControlItem6.TextLocation = DevExpress.Utils.Locations.Left;
+            this.layoutControlItem6.TextSize = new System.Drawing.Size(72, 14);
+            this.bteOrganizationID.Location = new System.Drawing.Point(99, 365);
+            this.bteOrganizationID.Name = "bteOrganizationID";
+            this.bteOrganizationID.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] { new DevExpress.XtraEditors.Controls.EditorButton() });
+            this.bteOrganizationID.Size = new System.Drawing.Size(175, 21);
+            this.bteOrganizationID.StyleController = this.layoutControl1;
+            this.bteOrganizationID.TabIndex = 99;
+            this.bteOrganizationID.ButtonClick += new DevExpress.XtraEditors.Controls.ButtonPressedEventHandler(this.bteOrganizationID_ButtonClick);
+            this.layoutControlItem48.AppearanceItemCaption.Options.UseTextOptions = true;
+            this.layoutControlItem48.AppearanceItemCaption.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.layoutControlItem48.Control = this.rgpChildbearing;
+            this.layoutControlItem48.CustomizationFormText = "是否婚育";
+            this.layoutControlItem48.Location = new System.Drawing.Point(457, 182);
+            this.layoutControlItem48.Name = "layoutControlItem48";
+            this.layoutControlItem48.Padding = new DevExpress.XtraLayout.Utils.Padding(2, 2, 2, 2);
+            this.layoutControlItem48.Size = new System.Drawing.Size(150, 30);
+            this.layoutControlItem48.Text = "是否婚育";
+            this.layoutControlItem48.TextLocation = DevExpress.Utils.Locations.Left;
+            this.layoutControlItem48.TextSize = new System.Drawing.Size(72, 14);
+            this.rgpChildbearing.Location = new System.Drawing.Point(553, 365);
+            this.rgpChildbearing.Name = "rgpChildbearing";
+            this.rgpChildbearing.Properties.Appearance.BackColor = System.Drawing.Color.Transparent;
+            this.rgpChildbearing.Properties.Appearance.Options.UseBackColor = true;
+            this.rgpChildbearing.Properties.Items.AddRange(new DevExpress.XtraEditors.Controls.RadioGroupItem[] {
+            new DevExpress.XtraEditors.Controls.RadioGroupItem(null, "否"),
+            new DevExpress.XtraEditors.Controls.RadioGroupItem(null, "是")});
+            this.rgpChildbearing.Size = new System.Drawing.Size(68, 25);
+            this.rgpChildbearing.StyleController = this.layoutControl1;
+            this.rgpChildbearing.TabIndex = 51;
+            this.layoutControlItem47.AppearanceItemCaption.Options.UseTextOptions = true;
+            this.layoutControlItem47.AppearanceItemCaption.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.layoutControlItem47.Control = this.rgpMaritalStatus;
+            this.layoutControlItem47.CustomizationFormText = "婚否";
+            this.layoutControlItem47.Location = new System.Drawing.Point(263, 182);
+            this.layoutControlItem47.Name = "layoutControlItem47";
+            this.layoutControlItem47.Padding = new DevExpress.XtraLayout.Utils.Padding(2, 2, 2, 2);
+            this.layoutControlItem47.Size = new System.Drawing.Size(194, 30);
+            this.layoutControlItem47.Text = "婚否";
+            this.layoutControlItem47.TextLocation = DevExpress.Utils.Locations.Left;
+            this.layoutControlItem47.TextSize = new System.Drawing.Size(72, 14);
+            this.rgpMaritalStatus.Location = new System.Drawing.Point(359, 365);
+            this.rgpMaritalStatus.Name = "rgpMaritalStatus";
+            this.rgpMaritalStatus.Properties.Appearance.BackColor = System.Drawing.Color.Transparent;
+            this.rgpMaritalStatus.Properties.Appearance.Options.UseBackColor = true;
+            this.rgpMaritalStatus.Properties.Columns = 2;
+            this.rgpMaritalStatus.Properties.Items.AddRange(new DevExpress.XtraEditors.Controls.RadioGroupItem[] {
+            new DevExpress.XtraEditors.Controls.RadioGroupItem(null, "未婚"),
+            new DevExpress.XtraEditors.Controls.RadioGroupItem(null, "已婚")});
+            this.rgpMaritalStatus.Size = new System.Drawing.Size(112, 25);
+            this.rgpMaritalStatus.StyleController = this.layoutControl1;
+            this.rgpMaritalStatus.TabIndex = 50;
+            this.layoutControlGroup4.CustomizationFormText = "其他信息";
+            this.layoutControlGroup4.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] {
+            this.layoutControlItem51,
+            this.layoutControlItem52,
+            this.layoutControlItem53,
+            this.layoutControlItem54,
+            this.layoutControlItem55,
+            this.layoutControlItem56,
+            this.layoutControlItem57,
+            this.layoutControlItem58,
+            this.layoutControlItem60,
+            this.layoutControlItem61,
+            this.layoutControlItem62,
+            this.layoutControlItem63,
+            this.layoutControlItem64,
+            this.layoutControlItem65,
+            this.layoutControlItem66,
+            this.layoutControlItem67,
+            this.layoutControlItem68,
+            this.layoutControlItem69,
+            this.layoutControlItem70,
+            this.layoutControlItem71,
+            this.layoutControlItem75,
+            this.layoutControlItem72,
+            this.layoutControlItem76,
+            this.layoutControlItem77,
+            this.layoutControlItem73,
+            this.layoutControlItem74,
+            this.emptySpaceItem2});
+            this.layoutControlGroup4.Location = new System.Drawing.Point(0, 0);
+            this.layoutControlGroup4.Name = "layoutControlGroup4";
+            this.layoutControlGroup4.Size = new System.Drawing.Size(750, 252);
+            this.layoutControlGroup4.Text = "附属信息";
+            this.layoutControlItem51.AppearanceItemCaption.Options.UseTextOptions = true;
+            this.layoutControlItem51.AppearanceItemCaption.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.layoutControlItem51.Control = this.cboxHeight;
+            this.layoutControlItem51.CustomizationFormText = "layoutControlItem51";
+            this.layoutControlItem51.Location = new System.Drawing.Point(0, 0);
+            this.layoutControlItem51.Name = "layoutControlItem51";
+            this.layoutControlItem51.Padding = new DevExpress.XtraLayout.Utils.Padding(2, 2, 2, 2);
+            this.layoutControlItem51.Size = new System.Drawing.Size(200, 26);
+            this.layoutControlItem51.Text = "身高";
+            this.layoutControlItem51.TextLocation = DevExpress.Utils.Locations.Left;
+            this.layoutControlItem51.TextSize = new System.Drawing.Size(72, 14);
+            this.cboxHeight.EnterMoveNextControl = true;
+            this.cboxHeight.Location = new System.Drawing.Point(96, 183);
+            this.cboxHeight.Name = "cboxHeight";
+            this.cboxHeight.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] { new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo) });
+            this.cboxHeight.Size = new System.Drawing.Size(118, 21);
+            this.cboxHeight.StyleController = this.layoutControl1;
+            this.cboxHeight.TabIndex = 54;
+            this.layoutControlItem52.AppearanceItemCaption.Options.UseTextOptions = true;
+            this.layoutControlItem52.AppearanceItemCaption.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.layoutControlItem52.Control = this.cboxWeight;
+            this.layoutControlItem52.CustomizationFormText = "layoutControlItem52";
+            this.layoutControlItem52.Location = new System.Drawing.Point(200, 0);
+            this.layoutControlItem52.Name = "layoutControlItem52";
+            this.layoutControlItem52.Padding = new DevExpress.XtraLayout.Utils.Padding(2, 2, 2, 2);
+            this.layoutControlItem52.Size = new System.Drawing.Size(200, 26);
+            this.layoutControlItem52.Text = "体重";
+            this.layoutControlItem52.TextLocation = DevExpress.Utils.Locations.Left;
+            this.layoutControlItem52.TextSize = new System.Drawing.Size(72, 14);
+            this.cboxWeight.EnterMoveNextControl = true;
+            this.cboxWeight.Location = new System.Drawing.Point(296, 183);
+            this.cboxWeight.Name = "cboxWeight";
+            this.cboxWeight.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] { new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo) });
+            this.cboxWeight.Size = new System.Drawing.Size(118, 21);
+            this.cboxWeight.StyleController = this.layoutControl1;
+            this.cboxWeight.TabIndex = 55;
+            this.layoutControlItem53.AppearanceItemCaption.Options.UseTextOptions = true;
+            this.layoutControlItem53.AppearanceItemCaption.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.layoutControlItem53.Control = this.txtLeiBie;
+            this.layoutControlItem53.CustomizationFormText = "layoutControlItem53";
+            this.layoutControlItem53.Location = new System.Drawing.Point(400, 0);
+            this.layoutControlItem53.Name = "layoutControlItem53";
+            this.layoutControlItem53.Padding = new DevExpress.XtraLayout.Utils.Padding(2, 2, 2, 2);
+            this.layoutControlItem53.Size = new System.Drawing.Size(177, 26);
+            this.layoutControlItem53.Text = "类别";
+            this.layoutControlItem53.TextLocation = DevExpress.Utils.Locations.Left;
+            this.layoutControlItem53.TextSize = new System.Drawing.Size(72, 14);
+            this.txtLeiBie.EnterMoveNextControl = true;
+            this.txtLeiBie.Location = new System.Drawing.Point(496, 183);
+            this.txtLeiBie.Name = "txtLeiBie";
+            this.txtLeiBie.Size = new System.Drawing.Size(95, 21);
+            this.txtLeiBie.StyleController = this.layoutControl1;
+            this.txtLeiBie.TabIndex = 56;
+            this.layoutControlItem54.AppearanceItemCaption.Options.UseTextOptions = true;
+            this.layoutControlItem54.AppearanceItemCaption.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.layoutControlItem54.Control = this.cboxShoeSize;
+            this.layoutControlItem54.CustomizationFormText = "layoutControlItem54";
+            this.layoutControlItem54.Location = new System.Drawing.Point(577, 0);
+            this.layoutControlItem54.Name = "layoutControlItem54";
+            this.layoutControlItem54.Padding = new DevExpress.XtraLayout.Utils.Padding(2, 2, 2, 2);
+            this.layoutControlItem54.Size = new System.Drawing.Size(173, 26);
+            this.layoutControlItem54.Text = "鞋码";
+            this.layoutControlItem54.TextLocation = DevExpress.Utils.Locations.Left;
+            this.layoutControlItem54.TextSize = new System.Drawing.Size(72, 14);
+            this.cboxShoeSize.EnterMoveNextControl = true;
+            this.cboxShoeSize.Location = new System.Drawing.Point(673, 183);
+            this.cboxShoeSize.Name = "cboxShoeSize";
+            this.cboxShoeSize.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] { new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo) });
+            this.cboxShoeSize.Size = new System.Drawing.Size(91, 21);
+            this.cboxShoeSize.StyleController = this.layoutControl1;
+            this.cboxShoeSize.TabIndex = 57;
+            this.layoutControlItem55.AppearanceItemCaption.Options.UseTextOptions = true;
+            this.layoutControlItem55.AppearanceItemCaption.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.layoutControlItem55.Control = this.cboxWaistLine;
+            this.layoutControlItem55.CustomizationFormText = "layoutControlItem55";
+            this.layoutControlItem55.Location = new System.Drawing.Point(0, 26);
+            this.layoutControlItem55.Name = "layoutControlItem55";
+            this.layoutControlItem55.Padding = new DevExpress.XtraLayout.Utils.Padding(2, 2, 2, 2);
+            this.layoutControlItem55.Size = new System.Drawing.Size(200, 26);
+            this.layoutControlItem55.Text = "腰围";
+            this.layoutControlItem55.TextLocation = DevExpress.Utils.Locations.Left;
+            this.layoutControlItem55.TextSize = new System.Drawing.Size(72, 14);
+            this.cboxWaistLine.EnterMoveNextControl = true;
+            this.cboxWaistLine.Location = new System.Drawing.Point(96, 209);
+            this.cboxWaistLine.Name = "cboxWaistLine";
+            this.cboxWaistLine.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] { new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo) });
+            this.cboxWaistLine.Size = new System.Drawing.Size(118, 21);
+            this.cboxWaistLine.StyleController = this.layoutControl1;
+            this.cboxWaistLine.TabIndex = 58;
+            this.layoutControlItem56.AppearanceItemCaption.Options.UseTextOptions = true;
+            this.layoutControlItem56.AppearanceItemCaption.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.layoutControlItem56.Control = this.cboxEarning;
+            this.layoutControlItem56.CustomizationFormText = "layoutControlItem56";
+            this.layoutControlItem56.Location = new System.Drawing.Point(200, 26);
+            this.layoutControlItem56.Name = "layoutControlItem56";
+        }
+    }
+}
