@@ -11,11 +11,8 @@ namespace Torvoza.Plugin
     using DevExpress.Utils;
     using DevExpress.XtraEditors.Repository;
     using DevExpress.XtraEditors;
-    using DevExpress.XtraGrid.Repository;
     using DevExpress.XtraGrid;
     using DevExpress.XtraGrid.Views.Base;
-    using DevExpress.XtraGrid.Views.Layout;
-    using DevExpress.XtraGrid.Views.Card;
     using DevExpress.XtraLayout;
 
     #endregion
