@@ -56,13 +56,12 @@ namespace Torvoza.Plugin
             lueGrade.Properties.ValueMember = "Code";
             lueGrade.Properties.DisplayMember = "Name";
             lueGrade.Properties.DataSource = VipAgent.GetGrades();
-            DataTable shops = ComAgent.GetCustomers();
-            foreach (SelectControl shop in new[] { bteCustomerID, MarketCodeType })
+            foreach (SelectControl select in new[] { bteCustomerID, MarketCodeType, selBusinessManID })
             {
-                shop.ValueMember = "Code";
-                shop.DisplayMember = "Name";
-                shop.DataSource = shops;
+                select.ValueMember = "Code";
+                select.DisplayMember = "Name";
             }
+            bteCustomerID.DataSource = MarketCodeType.DataSource = ComAgent.GetCustomers();
             foreach (TextEdit edit in new[] { txtVIP, txtMobileTel, txtMobileTel3 })
             {
                 edit.Properties.Mask.MaskType = MaskType.RegEx;

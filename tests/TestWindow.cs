@@ -37,14 +37,19 @@ namespace Tests
         }
 
         /// <summary>A control or layout item of the form, by its field name.</summary>
-        public T Get<T>(string name)
+        public T Get<T>(string name) => Field<T>(Form, name);
+
+        /// <summary>A private field of a control, by name.</summary>
+        public static T Field<T>(object owner, string name)
         {
-            for (Type type = Form.GetType(); ; type = type.BaseType)
+            for (Type type = owner.GetType(); ; type = type.BaseType)
             {
                 FieldInfo field = type.GetField(name, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly);
-                if (field != null) return (T)field.GetValue(Form);
+                if (field != null) return (T)field.GetValue(owner);
             }
         }
+
+        public static int Rows(DevExpress.XtraGrid.GridControl grid) => ((DataTable)grid.DataSource).Rows.Count;
 
         /// <summary>Clicks the control as a user does.</summary>
         public static void Click(Control control)
@@ -62,7 +67,15 @@ namespace Tests
             Click(Get<Control>("btnFind"));
         }
 
-        public DataRow Stored(string table, string card) => Array.Find(AgentServer.Load().Tables[table].Select(), row => row["VIP"].ToString() == card);
+        /// <summary>Shows the detail page and on it the tab (a page of tabbedControlGroup2) as a user does.</summary>
+        public void ShowTab(string page)
+        {
+            Get<DevExpress.XtraLayout.TabbedControlGroup>("tabbedControlGroup1").SelectedTabPage = Get<DevExpress.XtraLayout.LayoutControlGroup>("lctDetail");
+            Get<DevExpress.XtraLayout.TabbedControlGroup>("tabbedControlGroup2").SelectedTabPage = Get<DevExpress.XtraLayout.LayoutControlGroup>(page);
+        }
+
+        /// <summary>The rows of the member that the server holds in the table.</summary>
+        public DataRow[] Stored(string table, string card) => Array.FindAll(AgentServer.Load().Tables[table].Select(), row => row["VIP"].ToString() == card);
 
         public void Dispose()
         {
@@ -84,12 +97,22 @@ namespace Tests
             Add(data, "Employee", "Code", "E01", "Name", "陈静", "CustomerID", "S01");
             Add(data, "Employee", "Code", "E02", "Name", "周杰", "CustomerID", "S02");
             Add(data, "Organization", "Code", "O01", "Name", "华东区");
-            Add(data, "Vip", "VIP", "V10001", "Name", "赵敏", "Grade", "G1", "Posted", true, "CustomerID", "S01", "BusinessManID", "E01", "MobileTel", "13700000001");
+            Add(data, "Vip", "VIP", "V10001", "Name", "赵敏", "Grade", "G1", "Posted", true, "CustomerID", "S01", "BusinessManID", "E01", "MobileTel", "13700000001", "Photo", Png());
             Add(data, "Vip", "VIP", "V10002", "Name", "钱多", "Grade", "G1", "Posted", false, "ParentVip", "V10001", "CustomerID", "S01");
             Add(data, "Vip", "VIP", "V10003", "Name", "孙丽", "Grade", "G2", "Posted", false, "MarketCodeType", "S02");
             Add(data, "VipReCall", "VIP", "V10001", "ReCallDate", new DateTime(2026, 1, 2), "Content", "首次回访");
             Add(data, "VipConsume", "VIP", "V10001", "SaleDate", new DateTime(2026, 3, 4), "Goods", "衬衫", "Quantity", 1, "Money", 199m);
             AgentServer.Save(data);
+        }
+
+        public static byte[] Png()
+        {
+            using (System.Drawing.Bitmap image = new System.Drawing.Bitmap(4, 4))
+            using (MemoryStream stream = new MemoryStream())
+            {
+                image.Save(stream, System.Drawing.Imaging.ImageFormat.Png);
+                return stream.ToArray();
+            }
         }
 
         private static void Add(DataSet data, string table, params object[] namesAndValues)
