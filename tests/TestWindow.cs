@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Torvoza.Com.Agent;
@@ -58,6 +59,9 @@ namespace Tests
             if (button != null) button.PerformClick();
             else typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { EventArgs.Empty });
         }
+
+        /// <summary>Clicks the button of a button editor, as a user does.</summary>
+        public static void ClickButton(Control buttonEdit) => Click(buttonEdit.Controls.OfType<Button>().Single());
 
         /// <summary>Finds members by name as a user does on the list page.</summary>
         public void Find(string name)
