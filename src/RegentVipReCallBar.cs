@@ -43,8 +43,13 @@ namespace Torvoza.Plugin
             set
             {
                 _Vip = value;
-                gdReCall.DataSource = value == null ? null : VipAgent.GetReCalls(value);
+                LoadReCalls();
             }
+        }
+
+        private void LoadReCalls()
+        {
+            gdReCall.DataSource = Vip == null ? null : VipAgent.GetReCalls(Vip).DefaultView.ToTable(false, "ReCallDate", "Content");
         }
 
         private void btnAdd_Click(object sender, EventArgs e)
@@ -57,7 +62,7 @@ namespace Torvoza.Plugin
             }
             VipAgent.AddReCall(Vip, CurrentDate == DateTime.MinValue ? DateTime.Today : CurrentDate, txtContent.Text);
             txtContent.EditValue = null;
-            Vip = Vip;
+            LoadReCalls();
         }
     }
 }
