@@ -125,7 +125,8 @@ namespace Torvoza.Plugin
 
         private void txtVIP_Validated(object sender, EventArgs e)
         {
-            DataRow vip = txtVIP.Text.Length == 0 ? null : VipAgent.GetVip(txtVIP.Text);
+            if (txtVIP.Text.Length == 0 || _Vip != null && txtVIP.Text == _Vip["VIP"].ToString()) return;
+            DataRow vip = VipAgent.GetVip(txtVIP.Text);
             if (vip != null) ShowVip(vip);
         }
 

@@ -53,10 +53,13 @@ namespace Tests
                 card.Text = "V10003";
                 Assert.True(card.DoValidate());
                 Assert.Equal("孙丽", window.Get<TextEdit>("txtName").Text);
+                window.Get<TextEdit>("txtName").Text = "孙丽丽";
+                Assert.True(card.DoValidate());
+                Assert.Equal("孙丽丽", window.Get<TextEdit>("txtName").Text);
 
                 card.Text = "V99999";
                 Assert.True(card.DoValidate());
-                Assert.Equal("孙丽", window.Get<TextEdit>("txtName").Text);
+                Assert.Equal("孙丽丽", window.Get<TextEdit>("txtName").Text);
                 Assert.Empty(window.Messages);
             }
         }
