@@ -31,9 +31,12 @@ namespace Tests
         {
             using (TestWindow window = new TestWindow())
             {
+                window.Get<TextEdit>("txtEncryptVIP1").Text = "V10009";
                 window.Find("赵");
 
                 Assert.Equal(1, TestWindow.Rows(window.Get<GridControl>("gdList")));
+                Assert.Equal("", window.Get<TextEdit>("txtEncryptVIP1").Text);
+                Assert.Equal("更多", window.Get<HyperLinkEdit>("lblMore").Text);
                 Assert.Equal("V10001", window.Get<TextEdit>("txtVIP").Text);
                 Assert.Equal("赵敏", window.Get<TextEdit>("txtName").Text);
                 Assert.Equal("G1", window.Get<LookUpEdit>("lueGrade").EditValue);
