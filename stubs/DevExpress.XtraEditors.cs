@@ -419,7 +419,7 @@ namespace DevExpress.XtraEditors
 
     public class RadioGroup : BaseEdit
     {
-        public RadioGroup() : base(new FlowLayoutPanel(), new RepositoryItemRadioGroup()) { }
+        public RadioGroup() : base(new FlowLayoutPanel { WrapContents = false }, new RepositoryItemRadioGroup()) { }
 
         public new RepositoryItemRadioGroup Properties => (RepositoryItemRadioGroup)base.Properties;
 
