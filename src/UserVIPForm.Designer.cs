@@ -640,10 +640,10 @@ namespace Torvoza.Plugin
             // layoutControlItem1
             // 
             this.layoutControlItem1.Size = new System.Drawing.Size(771, 108);
-            InitializeComponentPart2();
-            InitializeComponentPart3();
-            InitializeComponentPart4();
-            InitializeComponentPart5();
+            InitializeMainAndBasicInfo();
+            InitializeBasicAndExtraInfo();
+            InitializeExtraAndOperationInfo();
+            InitializeRecordsAndMainGroup();
         }
 
         private Torvoza.Plugin.UserVIPFilter userVIPFilter1;

@@ -5,7 +5,7 @@ namespace Torvoza.Plugin
 {
     partial class UserVIPForm : FormBillEx
     {
-        private void InitializeComponentPart3()
+        private void InitializeBasicAndExtraInfo()
         {
             this.txtBirthMonth.StyleController = this.layoutControl1;
             this.txtBirthMonth.TabIndex = 29;

@@ -27,7 +27,7 @@ namespace Torvoza.Plugin
         /// <summary>
         /// 初始化组件
         /// </summary>
-        private void InitializeComponentPart5()
+        private void InitializeRecordsAndMainGroup()
         {
             this.gdSubCard.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[]{this.gvSubCard});
             this.gdSubCard.Click += new System.EventHandler(this.gdSubCard_Click);

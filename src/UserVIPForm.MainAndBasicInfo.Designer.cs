@@ -2,7 +2,7 @@ namespace Torvoza.Plugin
 {
     partial class UserVIPForm
     {
-        private void InitializeComponentPart2()
+        private void InitializeMainAndBasicInfo()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Torvoza.Plugin.UserVIPForm));
             this.imageList1.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject("imageList1.ImageStream")));
