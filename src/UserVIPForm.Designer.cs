@@ -193,14 +193,6 @@ namespace Torvoza.Plugin
             this.layoutControlItem89 = new DevExpress.XtraLayout.LayoutControlItem();
             this.dgVipGradeChangeList = new Torvoza.Controls.DevGridControl();
             this.gvVipGradeChangeList = new DevExpress.XtraGrid.Views.Grid.GridView();
-            this.regentVipReCallBar1.AutoSize = true;
-            this.regentVipReCallBar1.CurrentDate = new System.DateTime(((long)(0)));
-            this.regentVipReCallBar1.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.regentVipReCallBar1.Location = new System.Drawing.Point(0, 0);
-            this.regentVipReCallBar1.Name = "regentVipReCallBar1";
-            this.regentVipReCallBar1.Size = new System.Drawing.Size(620, 227);
-            this.regentVipReCallBar1.TabIndex = 5;
-            this.regentVipReCallBar1.Vip = null;
             this.btnGetEnCardNo = new DevExpress.XtraEditors.SimpleButton();
             this.layoutControlItem17 = new DevExpress.XtraLayout.LayoutControlItem();
             this.memoBackRemark = new DevExpress.XtraEditors.MemoEdit();
