@@ -8,7 +8,7 @@ using Xunit;
 
 namespace Tests
 {
-    /// <summary>The actions on the shown member (jobs 17 to 21).</summary>
+    /// <summary>The actions on the shown member.</summary>
     public class ActionTests
     {
         private static TestWindow Showing(string name)

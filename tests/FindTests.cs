@@ -9,7 +9,7 @@ using Xunit;
 
 namespace Tests
 {
-    /// <summary>Load, Find, the detail tabs, the sub cards and the recalls (jobs 2, 3, 14, 15, 16).</summary>
+    /// <summary>Load, Find, the detail tabs, the sub cards and the recalls.</summary>
     public class FindTests
     {
         [Fact]

@@ -8,7 +8,7 @@ using Xunit;
 
 namespace Tests
 {
-    /// <summary>The input checks and helpers of the detail page (jobs 4 to 13).</summary>
+    /// <summary>The input checks and helpers of the detail page.</summary>
     public class InputTests
     {
         private static bool KeyRefused(TextEdit edit, char key)
