@@ -78,8 +78,8 @@ namespace Torvoza.Plugin
             foreach (Control control in layoutControl1.Controls)
             {
                 string column = _EditorPrefix.Replace(control.Name, "");
-                if (control is BaseEdit && (_EditorPrefix.IsMatch(control.Name) || vip.Table.Columns.Contains(column)))
-                    ((BaseEdit)control).EditValue = vip.Table.Columns.Contains(column) && !vip.IsNull(column) ? vip[column] : null;
+                if (control is BaseEdit edit && (_EditorPrefix.IsMatch(control.Name) || vip.Table.Columns.Contains(column)))
+                    edit.EditValue = vip.Table.Columns.Contains(column) && !vip.IsNull(column) ? vip[column] : null;
             }
             pictureEdit1.EditValue = vip.IsNull("Photo") ? null : vip["Photo"];
             _Setting = false;
